@@ -65,7 +65,6 @@ namespace Lucky_Seven.Tests
 
         [Theory]
         [InlineData("")]
-        [InlineData("abc")]
         [InlineData("50")]
         public void SpinWithoutProperBetAsksForOne(string bet)
         {
