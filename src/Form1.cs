@@ -45,9 +45,9 @@ namespace Lucky_Seven
             }
             else if (bet >= 100.0d)
             {
-                // Winnings are Val(text) × 2, so a bet of 150 shows 300. The total is overwritten,
+                // Winnings are the bet × 2, so a bet of 150 shows 300. The total is overwritten,
                 // not accumulated.
-                txttotal.Text = Conversions.ToString(Conversion.Val(txtnum1.Text) * 2.0d);
+                txttotal.Text = Conversions.ToString(bet * 2.0d);
                 Interaction.MsgBox("Congratulations! You've won $" + txttotal.Text);
             }
         }

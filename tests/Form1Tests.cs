@@ -51,15 +51,17 @@ namespace Lucky_Seven.Tests
             }
         }
 
-        [Fact]
-        public void SpinWithBetOfAtLeast100PaysTwiceTheBet()
+        [Theory]
+        [InlineData("150", "300")]
+        [InlineData("1,000", "2000")]
+        public void SpinWithBetOfAtLeast100PaysTwiceTheBet(string bet, string total)
         {
             using (var form = Shown())
             {
-                Assert.Equal("Congratulations! You've won $300", Click(form, form.btn_Spin, "150"));
+                Assert.Equal("Congratulations! You've won $" + total, Click(form, form.btn_Spin, bet));
                 foreach (var reel in new[] { form.Label1, form.Label2, form.Label3 })
                     Assert.Matches("^[0-9]$", reel.Text);
-                Assert.Equal("300", form.txttotal.Text);
+                Assert.Equal(total, form.txttotal.Text);
             }
         }
 
