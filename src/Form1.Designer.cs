@@ -303,7 +303,7 @@ namespace Lucky_Seven
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = Button1_Click;
+                EventHandler value_Click = btn_Spin_Click;
                 var withEventsField__btn_Spin = _btn_Spin;
                 if (withEventsField__btn_Spin != null)
                 {
@@ -395,7 +395,7 @@ namespace Lucky_Seven
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = Button3_Click;
+                EventHandler value_Click = btn_Reset_Click;
                 var withEventsField__btn_Reset = _btn_Reset;
                 if (withEventsField__btn_Reset != null)
                 {

@@ -11,7 +11,7 @@ namespace Lucky_Seven
             InitializeComponent();
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void btn_Spin_Click(object sender, EventArgs e)
         {
             PictureBox1.Visible = false;
             // Each digit is Int(Rnd * 10), where Rnd is in [0, 1), so the digit is 0 through 9.
@@ -53,7 +53,7 @@ namespace Lucky_Seven
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
-        private void Button3_Click(object sender, EventArgs e)
+        private void btn_Reset_Click(object sender, EventArgs e)
         {
             // Rnd × 0 is always 0, so each digit resets to "0". Rnd still advances the random
             // sequence.
