@@ -303,18 +303,15 @@ namespace Lucky_Seven
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = btn_Spin_Click;
-                var withEventsField__btn_Spin = _btn_Spin;
-                if (withEventsField__btn_Spin != null)
+                if (_btn_Spin != null)
                 {
-                    withEventsField__btn_Spin.Click -= value_Click;
+                    _btn_Spin.Click -= btn_Spin_Click;
                 }
 
                 _btn_Spin = value;
-                withEventsField__btn_Spin = _btn_Spin;
-                if (withEventsField__btn_Spin != null)
+                if (_btn_Spin != null)
                 {
-                    withEventsField__btn_Spin.Click += value_Click;
+                    _btn_Spin.Click += btn_Spin_Click;
                 }
             }
         }
@@ -395,18 +392,15 @@ namespace Lucky_Seven
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = btn_Reset_Click;
-                var withEventsField__btn_Reset = _btn_Reset;
-                if (withEventsField__btn_Reset != null)
+                if (_btn_Reset != null)
                 {
-                    withEventsField__btn_Reset.Click -= value_Click;
+                    _btn_Reset.Click -= btn_Reset_Click;
                 }
 
                 _btn_Reset = value;
-                withEventsField__btn_Reset = _btn_Reset;
-                if (withEventsField__btn_Reset != null)
+                if (_btn_Reset != null)
                 {
-                    withEventsField__btn_Reset.Click += value_Click;
+                    _btn_Reset.Click += btn_Reset_Click;
                 }
             }
         }
