@@ -15,7 +15,7 @@ namespace Lucky_Seven
         {
             try
             {
-                if (disposing && components is object)
+                if (disposing && components != null)
                     components.Dispose();
             }
             finally
@@ -54,7 +54,7 @@ namespace Lucky_Seven
             // 
             // btn_Spin
             // 
-            btn_Spin.Font = new System.Drawing.Font("Minecraftia", 24f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            btn_Spin.Font = new System.Drawing.Font("Minecraftia", 24f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             btn_Spin.Location = new System.Drawing.Point(440, 331);
             btn_Spin.Name = "btn_Spin";
             btn_Spin.Size = new System.Drawing.Size(264, 71);
@@ -66,7 +66,7 @@ namespace Lucky_Seven
             // 
             Label1.BorderStyle = BorderStyle.FixedSingle;
             Label1.Enabled = false;
-            Label1.Font = new System.Drawing.Font("Digital-7 Mono", 48f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label1.Font = new System.Drawing.Font("Digital-7 Mono", 48f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Label1.Location = new System.Drawing.Point(163, 39);
             Label1.Name = "Label1";
             Label1.Size = new System.Drawing.Size(128, 71);
@@ -78,7 +78,7 @@ namespace Lucky_Seven
             // 
             Label2.BorderStyle = BorderStyle.FixedSingle;
             Label2.Enabled = false;
-            Label2.Font = new System.Drawing.Font("Digital-7 Mono", 48f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label2.Font = new System.Drawing.Font("Digital-7 Mono", 48f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Label2.Location = new System.Drawing.Point(290, 39);
             Label2.Name = "Label2";
             Label2.Size = new System.Drawing.Size(123, 71);
@@ -90,7 +90,7 @@ namespace Lucky_Seven
             // 
             Label3.BorderStyle = BorderStyle.FixedSingle;
             Label3.Enabled = false;
-            Label3.Font = new System.Drawing.Font("Digital-7 Mono", 48f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label3.Font = new System.Drawing.Font("Digital-7 Mono", 48f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Label3.Location = new System.Drawing.Point(39, 39);
             Label3.Name = "Label3";
             Label3.Size = new System.Drawing.Size(126, 71);
@@ -101,7 +101,7 @@ namespace Lucky_Seven
             // Label4
             // 
             Label4.AutoSize = true;
-            Label4.Font = new System.Drawing.Font("a Attack Graffiti", 36f, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label4.Font = new System.Drawing.Font("a Attack Graffiti", 36f, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, 0);
             Label4.ForeColor = System.Drawing.Color.Red;
             Label4.Location = new System.Drawing.Point(430, 48);
             Label4.Name = "Label4";
@@ -111,7 +111,7 @@ namespace Lucky_Seven
             // 
             // btn_Reset
             // 
-            btn_Reset.Font = new System.Drawing.Font("Minecraftia", 24f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            btn_Reset.Font = new System.Drawing.Font("Minecraftia", 24f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             btn_Reset.Location = new System.Drawing.Point(440, 423);
             btn_Reset.Name = "btn_Reset";
             btn_Reset.Size = new System.Drawing.Size(264, 71);
@@ -144,7 +144,7 @@ namespace Lucky_Seven
             // Label5
             // 
             Label5.AutoSize = true;
-            Label5.Font = new System.Drawing.Font("Minecraftia", 36f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label5.Font = new System.Drawing.Font("Minecraftia", 36f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             Label5.Location = new System.Drawing.Point(436, 165);
             Label5.Name = "Label5";
             Label5.Size = new System.Drawing.Size(287, 84);
@@ -154,7 +154,7 @@ namespace Lucky_Seven
             // txttotal
             // 
             txttotal.Enabled = false;
-            txttotal.Font = new System.Drawing.Font("Digital-7 Mono", 36f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            txttotal.Font = new System.Drawing.Font("Digital-7 Mono", 36f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             txttotal.Location = new System.Drawing.Point(39, 653);
             txttotal.Name = "txttotal";
             txttotal.Size = new System.Drawing.Size(374, 55);
@@ -165,7 +165,7 @@ namespace Lucky_Seven
             // Label6
             // 
             Label6.AutoSize = true;
-            Label6.Font = new System.Drawing.Font("Minecraftia", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label6.Font = new System.Drawing.Font("Minecraftia", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             Label6.Location = new System.Drawing.Point(445, 289);
             Label6.Name = "Label6";
             Label6.Size = new System.Drawing.Size(82, 26);
@@ -175,7 +175,7 @@ namespace Lucky_Seven
             // Label7
             // 
             Label7.AutoSize = true;
-            Label7.Font = new System.Drawing.Font("Minecraftia", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label7.Font = new System.Drawing.Font("Minecraftia", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             Label7.Location = new System.Drawing.Point(589, 289);
             Label7.Name = "Label7";
             Label7.Size = new System.Drawing.Size(115, 26);
@@ -184,7 +184,7 @@ namespace Lucky_Seven
             // 
             // txtnum1
             // 
-            txtnum1.Font = new System.Drawing.Font("Microsoft Sans Serif", 30f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            txtnum1.Font = new System.Drawing.Font("Microsoft Sans Serif", 30f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             txtnum1.Location = new System.Drawing.Point(440, 233);
             txtnum1.Name = "txtnum1";
             txtnum1.Size = new System.Drawing.Size(264, 53);
@@ -194,7 +194,7 @@ namespace Lucky_Seven
             // Label8
             // 
             Label8.AutoSize = true;
-            Label8.Font = new System.Drawing.Font("Minecraftia", 18f, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label8.Font = new System.Drawing.Font("Minecraftia", 18f, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, 0);
             Label8.ForeColor = System.Drawing.Color.Red;
             Label8.Location = new System.Drawing.Point(457, 123);
             Label8.Name = "Label8";
@@ -250,7 +250,7 @@ namespace Lucky_Seven
             // Label14
             // 
             Label14.AutoSize = true;
-            Label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Label14.Location = new System.Drawing.Point(511, 675);
             Label14.Name = "Label14";
             Label14.Size = new System.Drawing.Size(129, 13);
