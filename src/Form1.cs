@@ -24,15 +24,15 @@ namespace Lucky_Seven
             double bet = Information.IsNumeric(txtnum1.Text) ? Conversions.ToDouble(txtnum1.Text) : 0d;
             // The three-sevens check runs before any bet test, so a natural jackpot shows the
             // picture even with no valid bet.
-            if (Operators.CompareString(Label1.Text, "7", false) == 0 & Operators.CompareString(Label2.Text, "7", false) == 0 & Operators.CompareString(Label3.Text, "7", false) == 0)
+            if (Label1.Text == "7" && Label2.Text == "7" && Label3.Text == "7")
             {
                 PictureBox1.Visible = true;
             }
             else if (bet == 777.0d)
             {
-                Label1.Text = Conversions.ToString(7);
-                Label2.Text = Conversions.ToString(7);
-                Label3.Text = Conversions.ToString(7);
+                Label1.Text = "7";
+                Label2.Text = "7";
+                Label3.Text = "7";
                 PictureBox1.Visible = false;
                 // The picture is hidden and then shown again on purpose, so it ends up visible.
                 PictureBox1.Visible = true;
@@ -61,7 +61,7 @@ namespace Lucky_Seven
             Label2.Text = Conversions.ToString(Conversion.Int(VBMath.Rnd() * 0f));
             Label3.Text = Conversions.ToString(Conversion.Int(VBMath.Rnd() * 0f));
             txttotal.Text = Conversions.ToString(Conversion.Val(txtnum1.Text) * 0d);
-            txtnum1.Text = Conversions.ToString(0);
+            txtnum1.Text = "0";
             FileSystem.Reset();
         }
     }
